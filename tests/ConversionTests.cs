@@ -42,6 +42,7 @@ namespace Torrimex.Navsuite.Common.UnitConversion.Constants.Tests
 		{
 			Assert.Equal(0f, Conversion.BytesToPercentage(0));
 			Assert.Equal(1f, Conversion.BytesToPercentage(1));
+			Assert.Equal(50f, Conversion.BytesToPercentage(128));
 			Assert.Equal(100f, Conversion.BytesToPercentage(255));
 		}
 
