@@ -83,7 +83,7 @@ namespace Torrimex.Navsuite.Common.UnitConversion.Constants
 		/// <summary>
 		/// Gets a conversion factor for degree K per degree C
 		/// </summary>
-		public static readonly double DegreesKPerDegreeC = 274.15;
+		public static readonly double DegreesKPerDegreeC = 1;
 
 		/// <summary>
 		/// Get a conversion factor for the offset of degree K from degree C

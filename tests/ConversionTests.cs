@@ -24,6 +24,7 @@ namespace Torrimex.Navsuite.Common.UnitConversion.Constants.Tests
 			Assert.Equal(1, 4.54609 * Conversion.GallonsImpPerLiters, 6);
 			Assert.Equal(1, 3.785411784 * Conversion.GallonsPerUSLiters, 9);
 			Assert.Equal(68, 20 * Conversion.DegreesFPerDegreeC + Conversion.DegreesFOffsetFromDegreeC, 9);
+			Assert.Equal(10, (30 - 20) * Conversion.DegreesKPerDegreeC, 9);
 			Assert.Equal(new DateTime(1990, 1, 1), Conversion.UTCTimeDatum);
 			Assert.Equal(DateTimeKind.Utc, Conversion.UTCTimeDatum.Kind);
 		}
