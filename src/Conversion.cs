@@ -88,7 +88,7 @@ namespace Torrimex.Navsuite.Common.UnitConversion.Constants
 		/// <summary>
 		/// Get a conversion factor for the offset of degree K from degree C
 		/// </summary>
-		public static readonly double DegreesKOffsetFromDegreeC = 273;
+		public static readonly double DegreesKOffsetFromDegreeC = 273.15;
 
 		/// <summary>
 		/// Gets a string which is used to represent North.
