@@ -160,8 +160,9 @@ namespace Torrimex.Navsuite.Common.UnitConversion.Constants
 		public static byte PercentageToByte(float per)
 		{
             // The float is widened to double and Convert.ToByte rounds to the nearest integer,
-            // with halves going to the even one. For example, 100 gives 255, and 50 gives 127.5,
-            // which becomes 128. Inputs above about 100.19 or below about -0.19 fall outside
+            // with halves going to the even one. For example, 100 gives 255, and 50 gives just
+            // under 127.5 (the double 2.55 is a little less), which becomes 127. Inputs above
+            // about 100.19 or below about -0.19 fall outside
             // -0.5..255.5, and Convert.ToByte throws OverflowException for them, as it does for
             // NaN. Callers must keep the value within that range.
             return Convert.ToByte(per * 2.55);
