@@ -151,7 +151,7 @@ namespace Torrimex.Navsuite.Common.UnitConversion.Constants
 			// 0..100. The divisor 2.56 differs from the 2.55 used in PercentageToByte, so a round
 			// trip does not always return the start value: 1% becomes byte 3, which maps back to
 			// 2%.
-			return (float)Math.Ceiling(Convert.ToDouble(_value / 2.56));
+			return (float)Math.Ceiling(_value / 2.56);
 		}
 
 		/// <summary>
